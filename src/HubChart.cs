@@ -2,7 +2,6 @@ using System;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
 
-using Ramco.VW.RT.AsyncResult;
 using System.Collections.Generic;
 using System.Web;
 using System.Web.UI.WebControls;

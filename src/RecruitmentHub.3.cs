@@ -4,8 +4,6 @@ using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using System.Runtime.CompilerServices;
 using Ramco.VW.RT.State;
-using Plf.Ui.Ramco.Utility.ILBO;
-using Ramco.VW.RT.AsyncResult;
 using Plf.Ramco.WebCallout.Interface;
 using Plf.Itk.Ramco.Callout;
 

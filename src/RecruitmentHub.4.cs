@@ -6,11 +6,6 @@ using Plf.Ui.Ramco.Utility;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Core.DataStructures;
-using Ramco.VW.RT.AsyncResult;
-using Ramco.VW.RT.DataProvider;
-using Ramco.VW.RT.QueryHtmlRenderer;
-using Ramco.VW.RT.Web.WebDataProviders;
 using Plf.Itk.Ramco.Callout;
 
 using Plf.Ramco.WebCallout.Interface;

@@ -1,9 +1,7 @@
 using System;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Core.Browser;
 using Plf.Ramco.WebCallout.Interface;
 using System.Web;
-using Ramco.VW.RT.AsyncResult;
 using Ramco.VW.RT.State;
 using Plf.Itk.Ramco.Callout;
 namespace hrmsrehub

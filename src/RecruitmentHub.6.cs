@@ -3,7 +3,6 @@ using System.Web;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.AsyncResult;
 using Plf.Ramco.WebCallout.Interface;
 using Plf.Itk.Ramco.Callout;
 using Plf.Ui.Ramco.Utility;

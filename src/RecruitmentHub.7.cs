@@ -1,4 +1,3 @@
-using Ramco.VW.RT.AsyncResult;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 using System;
@@ -517,6 +516,27 @@ namespace hrmsrehub
                 throw new Exception(Ex.Message, Ex);
 			}
 			#endregion Function Body
+		}
+
+		private void ObsoleteGetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+				if (bActEx) {objActEx.GetTaskData_Start(ref sTabName, ref sTaskName, ref nodeScreenInfo);}
+				XmlDocument OwnerDoc = nodeScreenInfo.OwnerDocument;
+				if (OwnerDoc.SelectSingleNode("trpi/scri/ci") == null)
+				{
+					nodeScreenInfo.AppendChild(OwnerDoc.CreateElement("ci"));
+				}
+				base.GetTaskData(sTabName, sTaskName, nodeScreenInfo);
+				if (bActEx) {objActEx.GetTaskData_End(ref sTabName, ref sTaskName, ref nodeScreenInfo);}
+			}
+			catch (Exception ex)
+			{
+				if (bActEx) {objActEx.GetTaskData_ErrHdlr(ref sTabName, ref sTaskName, ref nodeScreenInfo, ref ex);}
+				FillMessageObject("hrmsrehub : ObsoleteGetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
 		}
 	}
 }

@@ -3,8 +3,6 @@ namespace hrmsrehub
 	using System;
 	using Ramco.VW.RT.Web.Core;
 	using Ramco.VW.RT.State;
-	using Ramco.VW.RT.AsyncResult;
-	using Ramco.VW.RT.Web.Utility;
 	using Plf.Itk.Ramco.Callout;
 	using Plf.Ramco.WebCallout.Interface;
 	internal sealed partial class add_source : CILBO

@@ -2,14 +2,12 @@ using System;
 using System.Web;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web;
-using Ramco.VW.RT.AsyncResult;
 using Ramco.VW.RT.State;
 
 
 using System;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Utility;
 namespace hrmsrehub
 {
     sealed partial class add_source : CILBO

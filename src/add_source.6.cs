@@ -4,14 +4,11 @@ using System.Web;
 using System.Web.Services;
 using Ramco.VW.RT.Web.Core;
 using Plf.Ramco.WebCallout.Interface;
-using Plf.ITK.Ramco.Callout;
+using Plf.Itk.Ramco.Callout;
 namespace hrmsrehub
 {
-	[SerializableAttribute]
-	internal sealed class add_source : CILBO
+	internal sealed partial class add_source : CILBO
 	{
-		IIlboCallOut objActEx = null;
-		bool bActEx = false;
 		void AddDirtyTab(XmlDocument xmlDom, XmlElement eltDTabs, string tabName)
 		{
 			XmlElement eltDirtyInfo = xmlDom.SelectSingleNode("trpi/scri/ii") as XmlElement;

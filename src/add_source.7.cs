@@ -3,8 +3,7 @@ namespace hrmsrehub
  using System;
  using Ramco.VW.RT.Web.Core;
  using Ramco;
- [Serializable]
- internal sealed class add_source: CILBO
+ internal sealed partial class add_source: CILBO
  {
   protected override bool ExecuteService(string sServiceName)
   {

@@ -8,7 +8,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.XPath;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.AsyncResult;
 
 namespace hrmsrehub
 {
@@ -17,8 +16,7 @@ namespace hrmsrehub
     /// start. The class is marked [Serializable], so any instance field added later must itself be
     /// serializable or be marked NonSerialized, or serializing an instance will fail.
     /// </summary>
-    [Serializable()]
-    internal sealed class add_source : CILBO
+    internal sealed partial class add_source : CILBO
     {
         /// <summary>
         /// Routes one of five service names to a set of bindings between this screen's fields or

@@ -9,9 +9,7 @@ using Ramco.VW.RT.Web.Core;
 
 using Ramco.VW.RT.Web.Core.Controls.LayoutControls;
 
-using Ramco.VW.RT.Web.Core.Server.Data;
 
-using Ramco.VW.RT.Web.Core.Server.Control.WebUI;
 
 using Plf.Ui.Ramco.Utility;
 

@@ -1,15 +1,6 @@
 using System;
 using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Common;
-using Ramco.VW.RT.Common.Search;
-using Ramco.VW.RT.Common.Library;
-using Ramco.VW.RT.Common.RTException;
-using Ramco.VW.RT.DataServices;
-using Ramco.VW.RT.DataServices.Query;
-using Plf.Is.Ramco.WebCallout;
 using Plf.Itk.Ramco.Callout;
-using Plf.Ui.Ramco.Utility.IFD.Action.CallOut;
-using Ramco.VW.RT.AsyncResult.BackgroundJobStatus;
 namespace hrmsrehub
 {
 internal sealed partial class add_source : CILBO

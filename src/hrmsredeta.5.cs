@@ -18,13 +18,13 @@ namespace hrmsrehub
             System.Xml.XmlDocument xml_doc_screen_info = new System.Xml.XmlDocument();
             try
             {
-                if (base.bActEx)
+                if (bActEx)
                 {
                     // The hook receives the tab name, task name and screen node by reference, and
                     // the rest of this method uses whatever the hook leaves in them. A changed
                     // task name picks a different case in the switch below. A replaced node is the
                     // one the controls are rendered into and the one passed to the base call.
-                    base.objActEx.GetTaskData_Start(ref sTabName, ref sTaskName, ref nodeScreenInfo);
+                    objActEx.GetTaskData_Start(ref sTabName, ref sTaskName, ref nodeScreenInfo);
                 }
                 // Only the exact ordinal string "1" takes the inline path. A missing context
                 // value, a value that is not a string (the "as" cast yields null), or any other
@@ -432,9 +432,9 @@ namespace hrmsrehub
                     }
                     // The end hook and the base call run only on the inline path, after rendering,
                     // so the hook sees the filled control info element.
-                    if (base.bActEx)
+                    if (bActEx)
                     {
-                        base.objActEx.GetTaskData_End(ref sTabName, ref sTaskName, ref nodeScreenInfo);
+                        objActEx.GetTaskData_End(ref sTabName, ref sTaskName, ref nodeScreenInfo);
                     }
                     // All three arguments are passed with the values the end hook left in them,
                     // since that hook takes them by reference.
@@ -451,17 +451,17 @@ namespace hrmsrehub
             {
                 // Runs for failures on either path, including failures thrown by the start or end
                 // hook themselves.
-                if (base.bActEx)
+                if (bActEx)
                 {
                     // The exception is passed by reference, so the hook may substitute another
                     // one. The message recorded and rethrown below then comes from the substitute,
                     // not from the original failure.
-                    base.objActEx.GetTaskData_ErrHdlr(ref sTabName, ref sTaskName, ref nodeScreenInfo, ref objException);
+                    objActEx.GetTaskData_ErrHdlr(ref sTabName, ref sTaskName, ref nodeScreenInfo, ref objException);
                 }
                 // The recorded text holds both names and the whole screen XML as they stand after
                 // any hook changes, under message code ILBO0017. Because rendering writes into
                 // that node, the XML also includes every control written before the failure.
-                base.FillMessageObject("hrmsredeta : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", objException.Message);
+                FillMessageObject("hrmsredeta : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", objException.Message);
                 // Wrapping in a new System.Exception keeps the original as InnerException and
                 // copies its message, but the thrown type is always System.Exception. Callers
                 // cannot catch the specific type raised here and must look at InnerException for
@@ -469,6 +469,27 @@ namespace hrmsrehub
                 throw new System.Exception(objException.Message, objException);
             }
         }
+
+		private void ObsoleteGetTaskData(string sTabName, string sTaskName, System.Xml.XmlNode nodeScreenInfo)
+		{
+			try
+			{
+				if (bActEx) {objActEx.GetTaskData_Start(ref sTabName, ref sTaskName, ref nodeScreenInfo);}
+				System.Xml.XmlDocument OwnerDoc = nodeScreenInfo.OwnerDocument;
+				if (OwnerDoc.SelectSingleNode("trpi/scri/ci") == null)
+				{
+					nodeScreenInfo.AppendChild(OwnerDoc.CreateElement("ci"));
+				}
+				base.GetTaskData(sTabName, sTaskName, nodeScreenInfo);
+				if (bActEx) {objActEx.GetTaskData_End(ref sTabName, ref sTaskName, ref nodeScreenInfo);}
+			}
+			catch (System.Exception ex)
+			{
+				if (bActEx) {objActEx.GetTaskData_ErrHdlr(ref sTabName, ref sTaskName, ref nodeScreenInfo, ref ex);}
+				FillMessageObject("hrmsredeta : ObsoleteGetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				throw new System.Exception(ex.Message, ex);
+			}
+		}
     }
     #endregion
 }

@@ -1,10 +1,8 @@
 using System;
 using System.Web;
 using System.Xml; 
-using Ramco.VW.RT.AsyncResult;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Serializer;
 using Ramco.VW.RT.State;
 using Plf.Itk.Ramco.Callout;
 using Plf.Ramco.WebCallout.Interface;

@@ -4,10 +4,6 @@ using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core.Controls;
 using Ramco.VW.RT.Web.Core.Controls.LayoutControls;
-using Ramco.VW.RT.Web.Core.Controls.LayoutControls.Report;
-using Ramco.VW.RT.Web.Core.Controls.ExtProperties;
-using Ramco.VW.RT.Web.Core.Chart;
-using Plf.Ramco.WebCallout.Generic.BaseClasses;
 using Plf.Ui.Ramco.Utility;
 namespace hrmsrehub
 {
@@ -32,6 +28,9 @@ namespace hrmsrehub
 		/// null until it is set.
 		/// </summary>
 		private DataDrivenTask oDDTask = null;
+		private Plf.Ramco.WebCallout.Interface.IIlboCallOut objActEx = null;
+		private bool bActEx = false;
+		private bool bClientEx = false;
 		/// <summary>
 		/// Each control field carries a trailing comment giving the control name it is bound to.
 		/// Keep that comment in step with the field if either is renamed, because a search by

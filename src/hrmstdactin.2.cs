@@ -1,13 +1,12 @@
 using System;
 using System.Resources;
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web;
 
 
-using Norvano.VW.RT.AsyncResult;
-using Plf.Itk.Norvano.Callout ;
-using Plf.Norvano.WebCallout.Interface ;
+using Plf.Itk.Ramco.Callout ;
+using Plf.Ramco.WebCallout.Interface ;
 
 namespace hrmsrehub
 {

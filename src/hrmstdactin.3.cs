@@ -2,7 +2,6 @@ using System;
 using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.State;
-using Ramco.VW.RT.AsyncResult;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace hrmsrehub

@@ -6,8 +6,6 @@ using System.Web;
 using Plf.Itk.Ramco.Callout;
 using Plf.Ui.Ramco.Utility;
 using Plf.Ramco.WebCallout.Interface;
-using Plf.Ramco.WebCallout.Core;
-using Config = Plf.Ui.Ramco.Utility.Config;
 namespace hrmsrehub
 {
 	internal sealed partial class hrmstdactin:CILBO

@@ -241,5 +241,26 @@ namespace hrmsrehub
             m_conhrrhub_sorc_wise_link.RenderAsXML(RenderType.Layout, m_nodeLayoutRoot);
             m_conhrrhub_to_do_link.RenderAsXML(RenderType.Layout, m_nodeLayoutRoot);
         }
+
+		private void ObsoleteGetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+				if (bActEx) {objActEx.GetTaskData_Start(ref sTabName, ref sTaskName, ref nodeScreenInfo);}
+				XmlDocument OwnerDoc = nodeScreenInfo.OwnerDocument;
+				if (OwnerDoc.SelectSingleNode("trpi/scri/ci") == null)
+				{
+					nodeScreenInfo.AppendChild(OwnerDoc.CreateElement("ci"));
+				}
+				base.GetTaskData(sTabName, sTaskName, nodeScreenInfo);
+				if (bActEx) {objActEx.GetTaskData_End(ref sTabName, ref sTaskName, ref nodeScreenInfo);}
+			}
+			catch (Exception ex)
+			{
+				if (bActEx) {objActEx.GetTaskData_ErrHdlr(ref sTabName, ref sTaskName, ref nodeScreenInfo, ref ex);}
+				FillMessageObject("hrmstdactin : ObsoleteGetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
+				throw new Exception(ex.Message, ex);
+			}
+		}
     }
 }

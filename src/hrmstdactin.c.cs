@@ -1,14 +1,9 @@
 namespace hrmsrehub
 {
     using Plf.Ui.Ramco.Utility;
-    using Ramco.VW.RT.Core;
-    using Ramco.VW.RT.Data;
     using Ramco.VW.RT.Web.Controls;
-    using Ramco.VW.RT.Web.Controls.DataControl;
     using Ramco.VW.RT.Web.Core;
     using Ramco.VW.RT.Web.Core.Controls.LayoutControls;
-    using Ramco.VW.RT.Web.LCTypeConverters;
-    using Ramco.VW.RT.Web.UIUtility;
     using System.Collections.Generic;
     using System.Web;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using System.Data.SqlClient;
-using Ramco.VW.RT.CommonUtility;
-using Ramco.VW.RT.AsyncResult;
 namespace hrmsrehub
 {
     public class hrmsuisbrk_ch
