@@ -92,11 +92,11 @@ public static class Program
         return ok;
     }
 
-    /// <summary>Prints a node indented; controls that hold no value are left out of the print.</summary>
+    /// <summary>Prints a node indented; controls that hold no value are left out of the print, unless rendered without values (ClassName, Id, NoData).</summary>
     static string Indented(XmlNode node)
     {
         node = node.CloneNode(true);
-        foreach (XmlNode empty in node.SelectNodes("//ctrls/c[not(v)]"))
+        foreach (XmlNode empty in node.SelectNodes("//ctrls/c[not(v) and @r!='ClassName' and @r!='Id' and @r!='NoData']"))
             empty.ParentNode.RemoveChild(empty);
         var text = new System.IO.StringWriter();
         using (var w = XmlWriter.Create(text, new XmlWriterSettings { Indent = true, OmitXmlDeclaration = true }))
