@@ -611,8 +611,7 @@ _btnhdn_backbt_rhub.Clear();
                 {
                     objActEx.UpdateScreenData_Start(ref sTabName, ref nodeScreenInfo, ref htContextItems);
                 }
-                if (iEDKEIExists)
-                    base.UpdateScreenData(sTabName, nodeScreenInfo);
+                base.UpdateScreenData(sTabName, nodeScreenInfo);
             }
             catch (Exception e)
             {
@@ -830,8 +829,7 @@ _btnhdn_backbt_rhub.Clear();
                             ddtElement.InnerXml = strDDTContents;
                             nodeScreenInfo.AppendChild(ddtElement);
                         }
-                        if (iEDKEIExists)
-                            base.GetScreenData(sTabName, nodeScreenInfo);
+                        base.GetScreenData(sTabName, nodeScreenInfo);
                     }
                     catch (Exception)
                             {
@@ -842,8 +840,7 @@ _btnhdn_backbt_rhub.Clear();
                 {
                     // Other tabs skip the chart, callout and drill-down data and go straight to
                     // the base class.
-                    if (iEDKEIExists)
-                        base.GetScreenData(sTabName, nodeScreenInfo);
+                    base.GetScreenData(sTabName, nodeScreenInfo);
                 }
 
             }
