@@ -407,5 +407,260 @@ namespace hrmsrehub
             }
         }
 #endregion
+
+#region "hrmsredeta_GetControl"
+        /// <summary>
+        /// Finds a control by its id, in lower case, so lookups ignore case. An unknown id goes to
+        /// the base layer when it exists; otherwise the result is null rather than an exception.
+        /// </summary>
+        public override IControl GetControlX(string sControlID)
+        {
+            try
+            {
+                if (bActEx)
+                {
+                    objActEx.GetControl_Start(ref htContextItems, ref sControlID);
+                }
+                switch (sControlID.ToLower())
+                {
+                    case "cmbhrrfdt_bulk_act_combo":
+                        return m_concmbhrrfdt_bulk_act_combo;
+                    case "cmbhrrfdt_carrer_port_combo":
+                        return m_concmbhrrfdt_carrer_port_combo;
+                    case "cmbhrrfdt_selected_combo":
+                        return m_concmbhrrfdt_selected_combo;
+                    case "cmbplace_of_posting":
+                        return m_concmbplace_of_posting;
+                    case "dsphrrfdt_bac_lbl":
+                        return m_condsphrrfdt_bac_lbl;
+                    case "dsphrrfdt_button_go":
+                        return m_condsphrrfdt_button_go;
+                    case "dsphrrfdt_legend":
+                        return m_condsphrrfdt_legend;
+                    case "dsphrrfdt_search_tag":
+                        return m_condsphrrfdt_search_tag;
+                    case "dsphrrfdt_source_tag":
+                        return m_condsphrrfdt_source_tag;
+                    case "dsphrrfdt_status_tag":
+                        return m_condsphrrfdt_status_tag;
+                    case "dsphrrfdt_stitle":
+                        return m_condsphrrfdt_stitle;
+                    case "dsphrrrfdt_days_left_info":
+                        return m_condsphrrrfdt_days_left_info;
+                    case "dsphrrrfdt_pos_filled":
+                        return m_condsphrrrfdt_pos_filled;
+                    case "dsphrrrfdt_pos_title":
+                        return m_condsphrrrfdt_pos_title;
+                    case "dsphrrrfdt_req_by_date":
+                        return m_condsphrrrfdt_req_by_date;
+                    case "dsplike_join_datefld":
+                        return m_condsplike_join_datefld;
+                    case "dspreject_guide_txt":
+                        return m_condspreject_guide_txt;
+                    case "dsprfhdt_hdn_empcode":
+                        return m_condsprfhdt_hdn_empcode;
+                    case "hdncororsol_edit_ctrl":
+                        return m_conhdncororsol_edit_ctrl;
+                    case "hdnctxt_language":
+                        return m_conhdnctxt_language;
+                    case "hdnctxt_ouinstance":
+                        return m_conhdnctxt_ouinstance;
+                    case "hdnctxt_role":
+                        return m_conhdnctxt_role;
+                    case "hdnctxt_service":
+                        return m_conhdnctxt_service;
+                    case "hdnctxt_user":
+                        return m_conhdnctxt_user;
+                    case "hdnguid":
+                        return m_conhdnguid;
+                    case "hdnhdn_guid":
+                        return m_conhdnhdn_guid;
+                    case "hdnhdn_rfhid":
+                        return m_conhdnhdn_rfhid;
+                    case "hdnhdn_rfhou":
+                        return hiddenReferralOu;
+                    case "hdnhdnbu":
+                        return hiddenBusinessUnit;
+                    case "hdnhdncc":
+                        return hiddenCostCenter;
+                    case "hdnhdncsouinstance":
+                        return m_conhdnhdncsouinstance;
+                    case "hdnhdncustomer":
+                        return m_conhdnhdncustomer;
+                    case "hdnhdnguid":
+                        return hiddenRecordGuid;
+                    case "hdnhdnhguidrfsc":
+                        return hiddenReferralScGuid;
+                    case "hdnhdnhiddencontrol1":
+                        return m_conhdnhdnhiddencontrol1;
+                    case "hdnhdnhiddencontrol2":
+                        return m_conhdnhdnhiddencontrol2;
+                    case "hdnhdnhractivityrfsc":
+                        return hiddenHrActivityRfsc;
+                    case "hdnhdnhrinfoouidrfsc":
+                        return hiddenHrInfoOuIdRfsc;
+                    case "hdnhdnhrouidrfsc":
+                        return hiddenHrOuIdRfsc;
+                    case "hdnhdnhtext1rfsc":
+                        return hiddenText1Rfsc;
+                    case "hdnhdnhtext2rfsc":
+                        return hiddenText2Rfsc;
+                    case "hdnhdnkeyfieldml1rfsc":
+                        return hiddenKeyFieldMl1Rfsc;
+                    case "hdnhdnkeyfieldml2rfsc":
+                        return hiddenKeyFieldMl2Rfsc;
+                    case "hdnhdnkeyfieldml3rfsc":
+                        return hiddenKeyFieldMl3Rfsc;
+                    case "hdnhdnkeyfieldml4rfsc":
+                        return hiddenKeyFieldMl4Rfsc;
+                    case "hdnhdnlo":
+                        return hiddenLocation;
+                    case "hdnhdnml1timestamprfsc":
+                        return m_conhdnhdnml1timestamprfsc;
+                    case "hdnhdnml2timestamprfsc":
+                        return m_conhdnhdnml2timestamprfsc;
+                    case "hdnhdnml3timestamprfsc":
+                        return m_conhdnhdnml3timestamprfsc;
+                    case "hdnhdnml4timestamprfsc":
+                        return m_conhdnhdnml4timestamprfsc;
+                    case "hdnhdnou":
+                        return hiddenOu;
+                    case "hdnhdnouinstancerfsc":
+                        return m_conhdnhdnouinstancerfsc;
+                    case "hdnhdnouinstancetxtrfsc":
+                        return m_conhdnhdnouinstancetxtrfsc;
+                    case "hdnhdnproject":
+                        return hiddenProject;
+                    case "hdnhdnrecloc":
+                        return hiddenRecordLocation;
+                    case "hdnhdnsrcloc":
+                        return hiddenSourceLocation;
+                    case "hdnhdntimestamp":
+                        return m_conhdnhdntimestamp;
+                    case "hdnhiddencontrol1":
+                        return m_conhdnhiddencontrol1;
+                    case "hdnhiddencontrol2":
+                        return m_conhdnhiddencontrol2;
+                    case "hdnhiddencontrol3":
+                        return m_conhdnhiddencontrol3;
+                    case "hdnhiddencontrol4":
+                        return m_conhdnhiddencontrol4;
+                    case "hdnhiddencontrol5":
+                        return m_conhdnhiddencontrol5;
+                    case "hdnhrempinfoouid":
+                        return m_conhdnhrempinfoouid;
+                    case "hdnhrhdnouid":
+                        return hiddenHrOuId;
+                    case "hdnhrhdntext1":
+                        return hiddenHrText1;
+                    case "hdnhrhdntext2":
+                        return hiddenHrText2;
+                    case "hdnhrtimestamp":
+                        return m_conhdnhrtimestamp;
+                    case "hdnoucodehide":
+                        return m_conhdnoucodehide;
+                    case "hdnprj_hdn_ctrl":
+                        return hiddenProjectControl;
+                    case "hdnrfhdt_hdn_careerou":
+                        return m_conhdnrfhdt_hdn_careerou;
+                    case "hdnrfhdt_hdn_empinou":
+                        return m_conhdnrfhdt_hdn_empinou;
+                    case "hdnrfhdt_hdn_empngou":
+                        return m_conhdnrfhdt_hdn_empngou;
+                    case "hdnrfhdt_hdn_guid":
+                        return m_conhdnrfhdt_hdn_guid;
+                    case "hdnrfhdt_hdn_profileid":
+                        return m_conhdnrfhdt_hdn_profileid;
+                    case "hdnrfhdt_hdn_rfhinfo_1":
+                        return m_conhdnrfhdt_hdn_rfhinfo_1;
+                    case "hdnrfhdt_hdn_rfhinfo_10":
+                        return m_conhdnrfhdt_hdn_rfhinfo_10;
+                    case "hdnrfhdt_hdn_rfhinfo_2":
+                        return m_conhdnrfhdt_hdn_rfhinfo_2;
+                    case "hdnrfhdt_hdn_rfhinfo_3":
+                        return m_conhdnrfhdt_hdn_rfhinfo_3;
+                    case "hdnrfhdt_hdn_rfhinfo_4":
+                        return m_conhdnrfhdt_hdn_rfhinfo_4;
+                    case "hdnrfhdt_hdn_rfhinfo_5":
+                        return m_conhdnrfhdt_hdn_rfhinfo_5;
+                    case "hdnrfhdt_hdn_rfhinfo_6":
+                        return m_conhdnrfhdt_hdn_rfhinfo_6;
+                    case "hdnrfhdt_hdn_rfhinfo_7":
+                        return m_conhdnrfhdt_hdn_rfhinfo_7;
+                    case "hdnrfhdt_hdn_rfhinfo_8":
+                        return m_conhdnrfhdt_hdn_rfhinfo_8;
+                    case "hdnrfhdt_hdn_rfhinfo_9":
+                        return m_conhdnrfhdt_hdn_rfhinfo_9;
+                    case "hdnsrccompcode":
+                        return m_conhdnsrccompcode;
+                    case "hdntxtdtformat":
+                        return m_conhdntxtdtformat;
+                    case "hdntxtdtformatinthide":
+                        return m_conhdntxtdtformatinthide;
+                    case "hdntxttimestamp":
+                        return m_conhdntxttimestamp;
+                    case "hrrfdt_search_lnk":
+                        return m_conhrrfdt_search_lnk;
+                    case "mlhrrfdt_cand_details_grid":
+                        return m_conmlhrrfdt_cand_details_grid;
+                    case "mlhrrrfdt_carousel_tile":
+                        return m_conmlhrrrfdt_carousel_tile;
+                    case "rfhdt_rejpop_lnk":
+                        return m_conrfhdt_rejpop_lnk;
+                    case "txtoffer_remarks_textarea":
+                        return m_contxtoffer_remarks_textarea;
+                    case "txtreject_text_box":
+                        return m_contxtreject_text_box;
+                    case "txtrejtxt_cntrl":
+                        return m_contxtrejtxt_cntrl;
+                    // The three context controls are reachable here but are never added to
+                    // _mainpage. They hold the parent component, parent OU and launching OU used
+                    // by Get/SetContextValue.
+                    case "rvwrt_cctxt_component":
+                        return m_conrvwrt_cctxt_component;
+                    case "rvwrt_cctxt_ou":
+                        return m_conrvwrt_cctxt_ou;
+                    case "rvwrt_lctxt_ou":
+                        return m_conrvwrt_lctxt_ou;
+                }
+                if (iEDKEIExists)
+                {
+                    return base.GetControlX(sControlID);
+                }
+            }
+            catch (Exception ex)
+            {
+                if (bActEx)
+                {
+                    objActEx.GetControl_ErrHdlr(ref htContextItems, ref sControlID, ref ex);
+                }
+                FillMessageObject("hrmsredeta : GetControlX(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Unlike GetControlX, this turns a null lookup into an "Invalid ControlID" exception, so
+        /// callers never receive null.
+        /// </summary>
+        public override IControl GetControl(string controlID)
+        {
+            try
+            {
+                IControl oCntrl = GetControlX(controlID);
+                if (oCntrl != null)
+                {
+                    return oCntrl;
+                }
+                throw new Exception("Invalid ControlID");
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("hrmsredeta : GetControl(controlID = \"" + controlID + "\")", "ILBO0004", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+#endregion
     }
 }

@@ -550,7 +550,7 @@ namespace hrmsrehub
 					nodeScreenInfo.AppendChild(objMessages);
 					// Marking the page status "0" here happens on every first build, whichever tab
 					// is asked for.
-					objMessages.SetAttribute("dst","1");
+					objMessages.SetAttribute("dst","0");
 					objContext.SetContextValue("SCT_SETPAGE_STATUS", "0");
 					// Only a request without a tab name stamps the active tab and the task type
 					// onto the info element.

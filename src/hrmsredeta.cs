@@ -13,8 +13,223 @@ namespace hrmsrehub
 	/// accross multiple requests from the client must be instance variables to 
 	/// this CIL.
 	/// </summary>
+	[Serializable]
 	internal sealed partial class hrmsredeta : CILBO
 	{
+		private Plf.Itk.Ramco.Callout.ApplicationCallOut oAppCallOut;
+		private ControlState ctrlState = null;
+
+		/// <summary>
+		/// Builds the screen in the order the other screens use: control fields, callout status,
+		/// start hook, identity values, definition, tabs, layout, view info, controls, end hook.
+		/// </summary>
+		public hrmsredeta()
+		{
+			m_conrvwrt_cctxt_component = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conrvwrt_cctxt_ou = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conrvwrt_lctxt_ou = new Ramco.VW.RT.Web.Controls.Edit();
+			m_concmbhrrfdt_bulk_act_combo = new Ramco.VW.RT.Web.Controls.Combo();
+			m_concmbhrrfdt_carrer_port_combo = new Ramco.VW.RT.Web.Controls.Combo();
+			m_concmbhrrfdt_selected_combo = new Ramco.VW.RT.Web.Controls.Combo();
+			m_concmbplace_of_posting = new Ramco.VW.RT.Web.Controls.Combo();
+			m_condsphrrfdt_bac_lbl = new Ramco.VW.RT.Web.Controls.Edit();
+			m_condsphrrfdt_button_go = new Ramco.VW.RT.Web.Controls.Edit();
+			m_condsphrrfdt_legend = new Ramco.VW.RT.Web.Controls.Edit();
+			m_condsphrrfdt_search_tag = new Ramco.VW.RT.Web.Controls.Edit();
+			m_condsphrrfdt_source_tag = new Ramco.VW.RT.Web.Controls.Edit();
+			m_condsphrrfdt_status_tag = new Ramco.VW.RT.Web.Controls.Edit();
+			m_condsphrrfdt_stitle = new Ramco.VW.RT.Web.Controls.Edit();
+			m_condsphrrrfdt_days_left_info = new Ramco.VW.RT.Web.Controls.Edit();
+			m_condsphrrrfdt_pos_filled = new Ramco.VW.RT.Web.Controls.Edit();
+			m_condsphrrrfdt_pos_title = new Ramco.VW.RT.Web.Controls.Edit();
+			m_condsphrrrfdt_req_by_date = new Ramco.VW.RT.Web.Controls.Edit();
+			m_condsplike_join_datefld = new Ramco.VW.RT.Web.Controls.Edit();
+			m_condspreject_guide_txt = new Ramco.VW.RT.Web.Controls.Edit();
+			m_condsprfhdt_hdn_empcode = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdncororsol_edit_ctrl = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnctxt_language = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnctxt_ouinstance = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnctxt_role = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnctxt_service = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnctxt_user = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnguid = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhdn_guid = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhdn_rfhid = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenReferralOu = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenBusinessUnit = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenCostCenter = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhdncsouinstance = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhdncustomer = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenRecordGuid = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenReferralScGuid = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhdnhiddencontrol1 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhdnhiddencontrol2 = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenHrActivityRfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenHrInfoOuIdRfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenHrOuIdRfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenText1Rfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenText2Rfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenKeyFieldMl1Rfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenKeyFieldMl2Rfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenKeyFieldMl3Rfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenKeyFieldMl4Rfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenLocation = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhdnml1timestamprfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhdnml2timestamprfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhdnml3timestamprfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhdnml4timestamprfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenOu = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhdnouinstancerfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhdnouinstancetxtrfsc = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenProject = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenRecordLocation = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenSourceLocation = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhdntimestamp = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhiddencontrol1 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhiddencontrol2 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhiddencontrol3 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhiddencontrol4 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhiddencontrol5 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhrempinfoouid = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenHrOuId = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenHrText1 = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenHrText2 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnhrtimestamp = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnoucodehide = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenProjectControl = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_careerou = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_empinou = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_empngou = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_guid = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_profileid = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_rfhinfo_1 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_rfhinfo_10 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_rfhinfo_2 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_rfhinfo_3 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_rfhinfo_4 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_rfhinfo_5 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_rfhinfo_6 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_rfhinfo_7 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_rfhinfo_8 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnrfhdt_hdn_rfhinfo_9 = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdnsrccompcode = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdntxtdtformat = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdntxtdtformatinthide = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhdntxttimestamp = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conhrrfdt_search_lnk = new Ramco.VW.RT.Web.Controls.Edit();
+			m_conmlhrrfdt_cand_details_grid = new Ramco.VW.RT.Web.Controls.Multiline();
+			m_conmlhrrrfdt_carousel_tile = new Ramco.VW.RT.Web.Controls.Multiline();
+			m_conrfhdt_rejpop_lnk = new Ramco.VW.RT.Web.Controls.Edit();
+			m_contxtoffer_remarks_textarea = new Ramco.VW.RT.Web.Controls.Edit();
+			m_contxtreject_text_box = new Ramco.VW.RT.Web.Controls.Edit();
+			m_contxtrejtxt_cntrl = new Ramco.VW.RT.Web.Controls.Edit();
+			_btnhdn_backbt_rfhdts = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Button();
+			_btnhdn_button_postk = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Button();
+			_btnlikejoin_submit = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Button();
+			_btnoffer_sumbit_button = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Button();
+			_btnreject_submit = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Button();
+			referralBackButton = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Button();
+			_lnkrfhdt_bckend_lnk = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
+			goAfsoLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
+			goAsauLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
+			goAspLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
+			goPaoLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
+			hiddenCandidateLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
+			_lnkrfhdt_hdn_pos_title = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
+			referralPopupLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
+			referralUiLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
+			_cand_info_grid_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_carousel_tile_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_filler_abv_likejoinfld = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_footer_img_info_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_hdr_days_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_hdr_filled_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_hdr_parent_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_hdr_position_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_hdr_reqby_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_inner_hdr_setopns_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_inner_section = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_like_join_field = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_like_join_fillerabv_submit = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_like_join_submit = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_likely_join_parent = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_lineabv_grid = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_lineblw_grid = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_main_details_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_offer_add_details = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_offer_filler_abvcombo = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_offer_filler_blwcombo = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_offer_filler_blwremark = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_offer_posting_combo_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_offer_remarks_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_offer_submit_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_prjhdnsection = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_reject_popup = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_rfhdet_hiddensec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_rfhdet_rej_guidetxt = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_rfhdet_rej_submit = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			referralRejectReasonSection = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			_mainpage = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Tab();
+			oDDTask = new DataDrivenTask();
+			// PreProcess1, PreProcess2 (rhu_rhdt_srinit) and PreProcess3 (rhu_rhdt_srfet) are all
+			// overridden, so all three are switched on.
+			base.IsPreProcess1 = true;
+			base.IsPreProcess2 = true;
+			base.IsPreProcess3 = true;
+			string sActExStatus = string.Empty;
+			oAppCallOut = new Plf.Itk.Ramco.Callout.ApplicationCallOut();
+			sActExStatus = oAppCallOut.GetApplicationCallOut("HRMSREHUB", "hrmsrehub", string.Empty, "hrmsredeta", 0, null);
+			if (!string.IsNullOrEmpty(sActExStatus))
+			{
+				// First character: server-side extension; second: client callout. Case is ignored.
+				if (string.Compare(sActExStatus.Substring(0, 1), "y", true) == 0)
+				{
+					bActEx = true;
+					try
+					{
+						objActEx = (Plf.Ramco.WebCallout.Interface.IIlboCallOut)Activator.CreateInstance("hrmsrehub_", "hrmsrehub_.hrmsredeta").Unwrap();
+					}
+					catch (Exception)
+					{
+						bActEx = false;
+					}
+				}
+				if (string.Compare(sActExStatus.Substring(1, 1), "y", true) == 0)
+				{
+					bClientEx = true;
+				}
+			}
+			oAppCallOut.Dispose();
+			try
+			{
+				if (bActEx)
+				{
+					objActEx.Constructor_Start(ref htContextItems);
+				}
+				ctrlState = new ControlState();
+				SetContextValue("ICT_COMPONENTNAME", "HRMSREHUB");
+				SetContextValue("ICT_COMPONENTDESCRIPTION", "Recruitment Hub");
+				SetContextValue("ICT_ACTIVITYNAME", "hrmsrehub");
+				SetContextValue("ICT_ACTIVITYDESCRIPTION", "Recruitment Hub");
+				SetContextValue("ICT_ILBOCODE", "hrmsredeta");
+				SetContextValue("ICT_ILBODESCRIPTION", "List of Candidates");
+				LoadILBODefinition("HRMSREHUB", "hrmsrehub", "hrmsredeta");
+				// The tab gets its identity first: layout controls and controls register on it.
+				InitializeTabControls();
+				InitializeLayoutControls();
+				AddViewInfo();
+				InitializeControls();
+				if (bActEx)
+				{
+					objActEx.Constructor_End(ref htContextItems);
+				}
+			}
+			catch (Exception ex)
+			{
+				throw new Exception(ex.Message, ex);
+			}
+		}
+
 		#region -------- HEADER CONTROLS --------
 
 		/// <summary>
@@ -24,8 +239,7 @@ namespace hrmsrehub
 		/// </summary>
 		private System.Collections.Generic.Dictionary<string, object> htContextItems = new System.Collections.Generic.Dictionary<string, object>();
 		/// <summary>
-		/// Starts as null and nothing in this part assigns it, so any code using it must cope with
-		/// null until it is set.
+		/// Created by the constructor; GetScreenData asks it for the screen's data-driven tasks.
 		/// </summary>
 		private DataDrivenTask oDDTask = null;
 		private Plf.Ramco.WebCallout.Interface.IIlboCallOut objActEx = null;
