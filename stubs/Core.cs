@@ -260,7 +260,8 @@ namespace Ramco.VW.RT.Web.Core
 
         public void Transfer(TransferDirection direction, string sActivity, string sILBO)
         {
-            if (direction != TransferDirection.In) return;
+            // A launched screen takes its launch values with In (add_source, hrmsuisbrk) or ToLong (hrmsredeta).
+            if (direction != TransferDirection.In && direction != TransferDirection.ToLong) return;
             IILBO ilbo = (IILBO)session.Activity.GetILBO(sILBO);
             foreach (var v in LaunchValues.Where(x => x.Item1 == sILBO))
                 ilbo.SetDataItem(v.Item2, v.Item3, v.Item4, v.Item5);
