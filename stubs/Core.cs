@@ -250,7 +250,11 @@ namespace Ramco.VW.RT.Web.Core
         public bool EndExecuteService(IAsyncResult ar) { return ((CompletedResult)ar).Succeeded; }
     }
 
-    /// <summary>Hands the values the host launched a screen with to the screen's SetDataItem.</summary>
+    /// <summary>
+    /// Hands the values the host launched a screen with to the screen's SetDataItem. Each screen
+    /// transfers into itself in its pre-processes, under the direction it names (In, ToLong,
+    /// ToRight, ClientToServer); the host passes the launching screen's values itself.
+    /// </summary>
     public class DataBroker : IDataBroker
     {
         readonly SessionManager session;
@@ -260,8 +264,6 @@ namespace Ramco.VW.RT.Web.Core
 
         public void Transfer(TransferDirection direction, string sActivity, string sILBO)
         {
-            // A launched screen takes its launch values with In (add_source, hrmsuisbrk) or ToLong (hrmsredeta).
-            if (direction != TransferDirection.In && direction != TransferDirection.ToLong) return;
             IILBO ilbo = (IILBO)session.Activity.GetILBO(sILBO);
             foreach (var v in LaunchValues.Where(x => x.Item1 == sILBO))
                 ilbo.SetDataItem(v.Item2, v.Item3, v.Item4, v.Item5);
