@@ -10,6 +10,7 @@ using Ramco.VW.RT.Web.Core;
 namespace Plf.Itk.Ramco.Callout
 {
     /// <summary>The callout lookup: no customer extension is configured here, so the status is empty.</summary>
+    [Serializable]
     public class ApplicationCallOut : IDisposable
     {
         public string GetApplicationCallOut(string sComponent, string sActivity, string sTask, string sILBO, int nType, object oContext)
