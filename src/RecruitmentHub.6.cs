@@ -124,10 +124,13 @@ namespace hrmsrehub
 				{
 					objActEx.PreProcess2_End(ref htContextItems);
 				}
+				//Do not proceed if there is no response and error message
+				if(!bRes)
+					return bRes;
 				if(iEDKEIExists)
 				{
-					// The base result replaces the service result, so a failed setup service can
-					// still report success.
+					// The base result replaces the service result; it is reached only after the
+					// setup service succeeded.
 					bRes = base.PreProcess2();
 				}
 				return bRes;

@@ -85,8 +85,12 @@ namespace hrmsrehub
 				{
 					objActEx.PreProcess2_End(ref htContextItems) ;
 				}
-				// When the EDK layer is present its result replaces the service result, so a false
-				// from the service can be turned into true here.
+				if(!bIsContinue)
+				{
+					return bIsContinue;
+				}
+				// When the EDK layer is present its result replaces the service result; it is reached
+				// only after the service succeeded.
 				if(iEDKEIExists)
 				{
 					#region EDK

@@ -118,8 +118,12 @@ namespace hrmsrehub
 	                    
                 }
 				
-				// Unlike PreProcess3, the base step runs even when the initialise service returned
-				// false, and its result replaces retVal.
+				if (retVal==false)
+				{
+					return retVal;
+				}
+				// As in PreProcess3, the base step runs only after the initialise service succeeded,
+				// and its result replaces retVal.
 				if (this.iEDKEIExists)
 					retVal= base.PreProcess2();
 				return retVal;
