@@ -675,7 +675,7 @@ _btnhdn_backbt_rhub.Clear();
                         // A help task type is copied from the session into this screen's context
                         // only the first time. It needs a parent screen to exist and the screen's
                         // own value to be still unset.
-                        if ( (string)context.GetContextValue("SCT_LASTTASK_TYPE") == "HELP"  && GetContextValue("ICT_PARENTILBO") != null && context.GetContextValue("ICT_HELPTASK_TYPE") ==null) 
+                        if ( (string)context.GetContextValue("SCT_LASTTASK_TYPE") == "HELP"  && GetContextValue("ICT_PARENTILBO") != null && GetContextValue("ICT_HELPTASK_TYPE") ==null) 
                         {
                          SetContextValue("ICT_HELPTASK_TYPE",context.GetContextValue("SCT_LASTTASK_TYPE"));
                         }

@@ -418,7 +418,7 @@ namespace hrmsrehub
                     // The help type is copied from the last session task only once, while it is
                     // still unset. It is copied only when this screen has a parent, which is when
                     // it was opened as a help.
-                    if ((string)context.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && context.GetContextValue("ICT_HELPTASK_TYPE") == null)
+                    if ((string)context.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && GetContextValue("ICT_HELPTASK_TYPE") == null)
                     {
                         SetContextValue("ICT_HELPTASK_TYPE", context.GetContextValue("SCT_LASTTASK_TYPE"));
                     }

@@ -560,7 +560,7 @@ namespace hrmsrehub
 						// The help type is copied from the session's last task type only once,
 						// when this screen has a parent and has not yet recorded a help type, so a
 						// later request keeps the first value.
-						if ((string)objContext.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && objContext.GetContextValue("ICT_HELPTASK_TYPE") == null)
+						if ((string)objContext.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && GetContextValue("ICT_HELPTASK_TYPE") == null)
 						{
 							SetContextValue("ICT_HELPTASK_TYPE", objContext.GetContextValue("SCT_LASTTASK_TYPE"));
 						}

@@ -672,7 +672,7 @@ namespace hrmsrehub
                         // A help task is only recorded once: the last task must have been "HELP",
                         // this screen must have a parent screen, and no help type may be stored
                         // yet. Once set, later loads keep the stored value.
-                        if ((string)context.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && this.GetContextValue("ICT_PARENTILBO") != null && context.GetContextValue("ICT_HELPTASK_TYPE") == null)
+                        if ((string)context.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && this.GetContextValue("ICT_PARENTILBO") != null && this.GetContextValue("ICT_HELPTASK_TYPE") == null)
                         {
                             this.SetContextValue("ICT_HELPTASK_TYPE", context.GetContextValue("SCT_LASTTASK_TYPE"));
                         }

@@ -1908,7 +1908,7 @@ break;
 					{
 						 if (GetContextValue("ICT_PARENTILBO") != null)
 						 {
-							if(((string) context.GetContextValue("ICT_HELPTASK_TYPE")) == null)
+							if(((string) GetContextValue("ICT_HELPTASK_TYPE")) == null)
 								SetContextValue("ICT_HELPTASK_TYPE",((string)context.GetContextValue("SCT_LASTTASK_TYPE")));
 						 }
 					}

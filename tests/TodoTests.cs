@@ -100,4 +100,22 @@ public class TodoTests
         Assert.Null(Host.Value(scri, "dsphrrhub_sortby_lbl", "dsphrrhub_sortby_lbl"));
         Assert.Equal("View", Host.Value(scri, "dspcanrfh_viewbut", "dspcanrfh_viewbut"));
     }
+
+    [Theory]
+    [InlineData(true, "HELP")]
+    [InlineData(false, "NOTHELP")]
+    public void A_screen_launched_from_a_parent_takes_its_help_type_on_its_first_load_only(bool helpFirst, string kept)
+    {
+        Host host = new Host(Answers);
+        CILBO screen = (CILBO)host.Activity.GetILBO("hrmstdactin");
+        screen.SetContextValue("ICT_PARENTILBO", "hrmsrehub");
+        host.Session.GetContextObject().SetContextValue("SCT_LASTTASK_TYPE", helpFirst ? "HELP" : "");
+        XmlNode scri;
+        Open(host, out scri);
+        Assert.Equal(kept, ((XmlElement)scri.SelectSingleNode("ii")).GetAttribute("ttype"));
+        host.Session.GetContextObject().SetContextValue("SCT_LASTTASK_TYPE", helpFirst ? "" : "HELP");
+        scri = Program.NewScreenNode();
+        screen.GetScreenData(string.Empty, scri);
+        Assert.Equal(kept, ((XmlElement)scri.SelectSingleNode("ii")).GetAttribute("ttype"));
+    }
 }
