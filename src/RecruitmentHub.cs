@@ -214,21 +214,21 @@ namespace hrmsrehub
 			base.IsPreProcess1 = true;
 			base.IsPreProcess2 = true;
 			base.IsPreProcess3 = true;
-			string isDelegableKey = string.Empty;
+			string sActExStatus = string.Empty;
 
 			oAppCallOut = new Plf.Itk.Ramco.Callout.ApplicationCallOut();
 			// The key is read once per construction for this component and activity; only its
 			// first two characters are inspected.
-			isDelegableKey = oAppCallOut.GetApplicationCallOut("HRMSREHUB", "hrmsrehub", string.Empty, "hrmsrehub", 0, null);
+			sActExStatus = oAppCallOut.GetApplicationCallOut("HRMSREHUB", "hrmsrehub", string.Empty, "hrmsrehub", 0, null);
 
 			// A null or empty key leaves both extension flags false, so the screen is set up with
 			// no extension hooks at all.
-			if (!string.IsNullOrEmpty(isDelegableKey))
+			if (!string.IsNullOrEmpty(sActExStatus))
 			{
 				// The first character of the returned key switches the server-side extension on;
 				// the comparison ignores case, so "Y" and "y" both count and any other character
 				// leaves the extension off.
-				if (string.Compare(isDelegableKey.Substring(0, 1), "y", true).Equals(0))
+				if (string.Compare(sActExStatus.Substring(0, 1), "y", true).Equals(0))
 				{
 					bActEx = true;
 					try
@@ -249,7 +249,7 @@ namespace hrmsrehub
 
 				// The second character of the same key switches the client-side extension flag on
 				// independently of the first, again matching "y" without regard to case.
-				if (string.Compare(isDelegableKey.Substring(1, 1), "y", true).Equals(0))
+				if (string.Compare(sActExStatus.Substring(1, 1), "y", true).Equals(0))
 				{
 					bClientEx = true;
 				}
