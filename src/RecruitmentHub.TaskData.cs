@@ -29,19 +29,17 @@ namespace hrmsrehub
 
 				#region Main Function Body
 
-				string pIsInline = GetContextValue("ICT_INLINE_TAB") as string;
 				// Only the exact ordinal string "1" takes the inline path. A null value, an empty
 				// string, "true", " 1" or a value that is not a string all go to the fallback. A
 				// non-string becomes null through the "as string" conversion, and CompareOrdinal
 				// against null is never zero.
-				if (string.CompareOrdinal(pIsInline as String, "1") == 0)
+				if (string.CompareOrdinal(GetContextValue("ICT_INLINE_TAB") as string, "1") == 0)
 				{
-					HttpContext ctx = HttpContext.Current;
 					// This path needs a live HTTP request and a "SessionManager" entry in session.
 					// If the entry is missing, the cast yields null and the next line throws
 					// NullReferenceException. That exception lands in the catch block below and is
 					// reported like any other failure.
-					ISessionManager objSessionManager = (ISessionManager)ctx.Session["SessionManager"];
+					ISessionManager objSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 					// The return value is not used. The call is made only for its effect on the
 					// session manager, and it must happen before state is updated and controls
 					// render.
