@@ -440,7 +440,7 @@ _btnhdn_backbt_rhub.Clear();
         #region "GetTabControl"
         #region "GetTabControl Method"
         /// <summary>
-        /// An empty tab name resolves to the main page, because the screen has only that tab. Any
+        /// An empty tab name or "mainpage" resolves to the main page, because the screen has only that tab. Any
         /// other name goes to the base class.
         /// </summary>
         public override ITabControl GetTabControl(string tabName)

@@ -12,7 +12,7 @@ namespace hrmsrehub
 		/// Pushes one incoming data item into the screen control that shows it. The link id picks
 		/// the source and the item name picks the control. Grid items are written to the row given
 		/// by nInstance, and single-value controls always use instance 0. Any name not matched in
-		/// the switch, and any link id other than "337501" and "0", falls through to the shared
+		/// the switch, and any link id other than "337501", "0" and "ezeeview", falls through to the shared
 		/// base handling. Every matched name returns straight from its branch. That means the base
 		/// call and the SetDataItem_End hook run only for items this screen does not handle itself.
 		/// </summary>
@@ -1534,7 +1534,7 @@ namespace hrmsrehub
 					case "0":
 						return;
 				}
-				// Only unmatched items, and link ids other than "0" and "337501", get here. They
+				// Only unmatched items, and link ids other than "0", "337501" and "ezeeview", get here. They
 				// are passed unchanged, apart from any hook rewrite, to the base handling, and
 				// only when iEDKEIExists is true. Otherwise they are quietly ignored.
 				if ((base.iEDKEIExists && (bSuppressOutput == false)))
