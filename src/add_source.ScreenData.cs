@@ -17,7 +17,7 @@ namespace hrmsrehub
         /// </summary>
         protected override bool EndExecuteService(IAsyncResult ar)
         {
-            string sAXMLFAULTCODE = null;
+            string sOutputMTD = null;
             bool bRet = true;
 
             VWRequestState requestState = ar.AsyncState as VWRequestState;//Initialize the Request State Object on end service
@@ -33,49 +33,49 @@ namespace hrmsrehub
                     // The state is recorded only after a successful end call. On failure, bRet is
                     // false, so no state is kept and PostServiceProcess is skipped as well.
                     bRet = _objService.EndExecuteService(ar);
-                    sAXMLFAULTCODE = _objService.GetLastOutMTD();
+                    sOutputMTD = _objService.GetLastOutMTD();
                     if (bRet)
                     {
-                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sAXMLFAULTCODE, requestState.ServiceName, "tskstdscreeninit", m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sOutputMTD, requestState.ServiceName, "tskstdscreeninit", m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
                 }
 
                 else if (requestState.ServiceName == "rhu_asp_srhdn_bc")
                 {
                     bRet = _objService.EndExecuteService(ar);
-                    sAXMLFAULTCODE = _objService.GetLastOutMTD();
+                    sOutputMTD = _objService.GetLastOutMTD();
                     if (bRet)
                     {
-                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sAXMLFAULTCODE, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sOutputMTD, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
                 }
 
                 else if (requestState.ServiceName == "rhu_asp_srhdn_fo")
                 {
                     bRet = _objService.EndExecuteService(ar);
-                    sAXMLFAULTCODE = _objService.GetLastOutMTD();
+                    sOutputMTD = _objService.GetLastOutMTD();
                     if (bRet)
                     {
-                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sAXMLFAULTCODE, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sOutputMTD, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
                 }
 
                 else if (requestState.ServiceName == "rhu_asp_srhdn_ld")
                 {
                     bRet = _objService.EndExecuteService(ar);
-                    sAXMLFAULTCODE = _objService.GetLastOutMTD();
+                    sOutputMTD = _objService.GetLastOutMTD();
                     if (bRet)
                     {
-                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sAXMLFAULTCODE, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sOutputMTD, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
                 }
                 else if (requestState.ServiceName == "rhu_asp_srhdn_le")
                 {
                     bRet = _objService.EndExecuteService(ar);
-                    sAXMLFAULTCODE = _objService.GetLastOutMTD();
+                    sOutputMTD = _objService.GetLastOutMTD();
                     if (bRet)
                     {
-                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sAXMLFAULTCODE, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sOutputMTD, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
                 }
 
