@@ -146,21 +146,21 @@ namespace hrmsrehub
         }
         public override bool PreProcess3()
 		{
-            bool bRetsrcE=false;
+            bool bRet=false;
 			try
 			{
 				if(bActEx)
 					objActEx.PreProcess3_Start( ref htContextItems);
-				bRetsrcE=ExecuteService("rhu_asp_srfet");
+				bRet=ExecuteService("rhu_asp_srfet");
 				if(bActEx)
 					objActEx.PreProcess3_After_ExecuteService( ref htContextItems );
 				// If the fetch service fails, the method returns false at once, so
 				// base.PreProcess3 is never reached.
-				if(!bRetsrcE)
-					return bRetsrcE;
+				if(!bRet)
+					return bRet;
                 if (iEDKEIExists)
-                    bRetsrcE = base.PreProcess3();
-				return bRetsrcE;
+                    bRet = base.PreProcess3();
+				return bRet;
 			}
 			catch( Exception e)
 			{
@@ -190,7 +190,7 @@ namespace hrmsrehub
         }
         public override bool EndPreProcess3(IAsyncResult ar)
         {
-            bool bRetsrcE=false;
+            bool bRet=false;
             try
             {
                 // This calls PreProcess3_Start a second time, matching BeginPreProcess3.
@@ -198,10 +198,10 @@ namespace hrmsrehub
                     objActEx.PreProcess3_Start(ref htContextItems);
                 // The service result is returned as is. Unlike PreProcess3, base processing is not
                 // called on this path.
-                bRetsrcE = EndExecuteService(ar);
+                bRet = EndExecuteService(ar);
                 if (bActEx)
 					objActEx.PreProcess3_After_ExecuteService( ref htContextItems );
-                return bRetsrcE;
+                return bRet;
             }
             catch (Exception e)
             {
