@@ -53,9 +53,9 @@ namespace hrmsrehub
 				}
 			
 				string EMPNO =CommHelper.GetCurrEmpNumber(sTabName, sTaskName);
-    				XmlElement eltTktElt = dDom.CreateElement("EMPNO");
-    				eltTktElt.InnerText = EMPNO;
-    				eltTabInfo.AppendChild((System.Xml.XmlNode)eltTktElt);
+    				XmlElement eltEmpNo = dDom.CreateElement("EMPNO");
+    				eltEmpNo.InnerText = EMPNO;
+    				eltTabInfo.AppendChild((System.Xml.XmlNode)eltEmpNo);
 				
 				// EMPNO is added under ci before the base load, so the task data sent on already
 				// carries the current employee number.
