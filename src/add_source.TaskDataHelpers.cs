@@ -16,7 +16,7 @@ namespace hrmsrehub
 			if (eltDTabs == null)
 			{
 				eltDTabs = xmlDom.CreateElement("dtabs");
-				eltDirtyInfo.AppendChild((System.Xml.XmlNode)eltDTabs);
+				eltDirtyInfo.AppendChild(eltDTabs);
 			}
 			// A tab is recorded only once; if a t element with this name already exists, nothing
 			// is added.
@@ -25,7 +25,7 @@ namespace hrmsrehub
 			{
 				elt1 = xmlDom.CreateElement("t");
 				elt1.SetAttribute("n", tabName);
-				eltDTabs.AppendChild((System.Xml.XmlNode)elt1);
+				eltDTabs.AppendChild(elt1);
 			}
 		}
 		void ObsoleteGetTaskData(string sTabName, string sTaskName, System.Xml.XmlNode nodeScreenInfo)
@@ -45,7 +45,7 @@ namespace hrmsrehub
 				if (dDom.SelectSingleNode("trpi/scri/ci") == null)
 				{
 					eltTabInfo = dDom.CreateElement("ci");
-					nodeScreenInfo.AppendChild((System.Xml.XmlNode)eltTabInfo);
+					nodeScreenInfo.AppendChild(eltTabInfo);
 				}
 				else
 				{
@@ -55,7 +55,7 @@ namespace hrmsrehub
 				string EMPNO =CommHelper.GetCurrEmpNumber(sTabName, sTaskName);
     				XmlElement eltEmpNo = dDom.CreateElement("EMPNO");
     				eltEmpNo.InnerText = EMPNO;
-    				eltTabInfo.AppendChild((System.Xml.XmlNode)eltEmpNo);
+    				eltTabInfo.AppendChild(eltEmpNo);
 				
 				// EMPNO is added under ci before the base load, so the task data sent on already
 				// carries the current employee number.
