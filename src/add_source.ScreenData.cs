@@ -546,8 +546,8 @@ namespace hrmsrehub
                 FillMessageObject("add_source : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", generalException.Message);
                 throw new Exception(generalException.Message, generalException);//throwing the exception to framework
             }
-            // The end hook runs only if no exception was thrown, since every failure above is
-            // rethrown.
+            // The end hook is skipped only when the outer catch rethrows. Failures in the inner
+            // try (callout, ddt and base call) are swallowed, so the hook still runs after them.
             if (bActEx == true)
             {
             objActEx.GetScreenData_End(ref sTabName, ref nodeScreenInfo, ref htContextItems);//Hidden Click Event Logic Call
