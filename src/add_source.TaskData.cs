@@ -346,8 +346,8 @@ namespace hrmsrehub
                 }
                 else
                 {
-                    // All other values of the inline-tab flag take this route. It bypasses the
-                    // session lookup, the "ii" element and both extension start and end hooks.
+                    // All other values of the inline-tab flag take this route. It skips the "ii"
+                    // element and the rendering, but runs its own session lookup and both hooks.
                     ObsoleteGetTaskData(sTabName, sTaskName, nodeScreenInfo);
                 }
             }
