@@ -393,11 +393,11 @@ namespace hrmsrehub
             XmlElement nodeScreenInfoItems;
             XmlElement nodeScreenDataItems;
 
-            IContext context; IAuthorizedActivitiesAndOULists ageObject;
+            IContext context; IAuthorizedActivitiesAndOULists objAuthorize;
 
             ISessionManager _objSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
             context = _objSessionManager.GetContextObject();
-            ageObject = _objSessionManager.GetAuthorizedInfoObject();
+            objAuthorize = _objSessionManager.GetAuthorizedInfoObject();
 
             // When "ii" already exists, a previous pass filled this document. Building again would
             // duplicate ii, dti and the control info.
@@ -442,7 +442,7 @@ namespace hrmsrehub
                 // Each "t" element names a link the user may not open, so it is hidden. The first
                 // four links all depend on HRMSHPRECMAP, so they are always hidden or shown
                 // together.
-                if (!ageObject.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
+                if (!objAuthorize.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
                 {
                     XmlElement node_t = doc.CreateElement("t");
                     node_t.SetAttribute("n", "RHUmareenadd_nwLk");
@@ -450,7 +450,7 @@ namespace hrmsrehub
                 }
 
 
-                if (!ageObject.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
+                if (!objAuthorize.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
                 {
                     XmlElement node_t = doc.CreateElement("t");
                     node_t.SetAttribute("n", "RHUmareenASP_EdLk");
@@ -458,7 +458,7 @@ namespace hrmsrehub
                 }
 
 
-                if (!ageObject.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
+                if (!objAuthorize.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
                 {
                     XmlElement node_t = doc.CreateElement("t");
                     node_t.SetAttribute("n", "RHUmareenhdn_l_Lk");
@@ -466,7 +466,7 @@ namespace hrmsrehub
                 }
 
 
-                if (!ageObject.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
+                if (!objAuthorize.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
                 {
                     XmlElement node_t = doc.CreateElement("t");
                     node_t.SetAttribute("n", "RHUmareenhdn_lkLk");
@@ -476,7 +476,7 @@ namespace hrmsrehub
 
                 // This link depends on a different activity, hrrfheditreq, and so can be hidden
                 // independently of the four above.
-                if (!ageObject.IsNavigationAuthorized("hrmsrehub", "hrrfheditreq"))
+                if (!objAuthorize.IsNavigationAuthorized("hrmsrehub", "hrrfheditreq"))
                 {
                     XmlElement node_t = doc.CreateElement("t");
                     node_t.SetAttribute("n", "RHUmareenhdn_lnLk");
