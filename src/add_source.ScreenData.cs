@@ -17,7 +17,7 @@ namespace hrmsrehub
         /// </summary>
         protected override bool EndExecuteService(IAsyncResult ar)
         {
-            string sAXMLFAULTCODE = null;
+            string sOutputMTD = null;
             bool bRet = true;
 
             VWRequestState requestState = ar.AsyncState as VWRequestState;//Initialize the Request State Object on end service
@@ -33,49 +33,49 @@ namespace hrmsrehub
                     // The state is recorded only after a successful end call. On failure, bRet is
                     // false, so no state is kept and PostServiceProcess is skipped as well.
                     bRet = _objService.EndExecuteService(ar);
-                    sAXMLFAULTCODE = _objService.GetLastOutMTD();
+                    sOutputMTD = _objService.GetLastOutMTD();
                     if (bRet)
                     {
-                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sAXMLFAULTCODE, requestState.ServiceName, "tskstdscreeninit", m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sOutputMTD, requestState.ServiceName, "tskstdscreeninit", m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
                 }
 
                 else if (requestState.ServiceName == "rhu_asp_srhdn_bc")
                 {
                     bRet = _objService.EndExecuteService(ar);
-                    sAXMLFAULTCODE = _objService.GetLastOutMTD();
+                    sOutputMTD = _objService.GetLastOutMTD();
                     if (bRet)
                     {
-                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sAXMLFAULTCODE, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sOutputMTD, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
                 }
 
                 else if (requestState.ServiceName == "rhu_asp_srhdn_fo")
                 {
                     bRet = _objService.EndExecuteService(ar);
-                    sAXMLFAULTCODE = _objService.GetLastOutMTD();
+                    sOutputMTD = _objService.GetLastOutMTD();
                     if (bRet)
                     {
-                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sAXMLFAULTCODE, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sOutputMTD, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
                 }
 
                 else if (requestState.ServiceName == "rhu_asp_srhdn_ld")
                 {
                     bRet = _objService.EndExecuteService(ar);
-                    sAXMLFAULTCODE = _objService.GetLastOutMTD();
+                    sOutputMTD = _objService.GetLastOutMTD();
                     if (bRet)
                     {
-                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sAXMLFAULTCODE, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sOutputMTD, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
                 }
                 else if (requestState.ServiceName == "rhu_asp_srhdn_le")
                 {
                     bRet = _objService.EndExecuteService(ar);
-                    sAXMLFAULTCODE = _objService.GetLastOutMTD();
+                    sOutputMTD = _objService.GetLastOutMTD();
                     if (bRet)
                     {
-                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sAXMLFAULTCODE, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSREHUB", "hrmsrehub", "add_source", sOutputMTD, requestState.ServiceName, requestState.TaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
                 }
 
@@ -393,11 +393,11 @@ namespace hrmsrehub
             XmlElement nodeScreenInfoItems;
             XmlElement nodeScreenDataItems;
 
-            IContext context; IAuthorizedActivitiesAndOULists ageObject;
+            IContext context; IAuthorizedActivitiesAndOULists objAuthorize;
 
             ISessionManager _objSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
             context = _objSessionManager.GetContextObject();
-            ageObject = _objSessionManager.GetAuthorizedInfoObject();
+            objAuthorize = _objSessionManager.GetAuthorizedInfoObject();
 
             // When "ii" already exists, a previous pass filled this document. Building again would
             // duplicate ii, dti and the control info.
@@ -442,7 +442,7 @@ namespace hrmsrehub
                 // Each "t" element names a link the user may not open, so it is hidden. The first
                 // four links all depend on HRMSHPRECMAP, so they are always hidden or shown
                 // together.
-                if (!ageObject.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
+                if (!objAuthorize.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
                 {
                     XmlElement node_t = doc.CreateElement("t");
                     node_t.SetAttribute("n", "RHUmareenadd_nwLk");
@@ -450,7 +450,7 @@ namespace hrmsrehub
                 }
 
 
-                if (!ageObject.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
+                if (!objAuthorize.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
                 {
                     XmlElement node_t = doc.CreateElement("t");
                     node_t.SetAttribute("n", "RHUmareenASP_EdLk");
@@ -458,7 +458,7 @@ namespace hrmsrehub
                 }
 
 
-                if (!ageObject.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
+                if (!objAuthorize.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
                 {
                     XmlElement node_t = doc.CreateElement("t");
                     node_t.SetAttribute("n", "RHUmareenhdn_l_Lk");
@@ -466,7 +466,7 @@ namespace hrmsrehub
                 }
 
 
-                if (!ageObject.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
+                if (!objAuthorize.IsNavigationAuthorized("hrmsrehub", "HRMSHPRECMAP"))
                 {
                     XmlElement node_t = doc.CreateElement("t");
                     node_t.SetAttribute("n", "RHUmareenhdn_lkLk");
@@ -476,7 +476,7 @@ namespace hrmsrehub
 
                 // This link depends on a different activity, hrrfheditreq, and so can be hidden
                 // independently of the four above.
-                if (!ageObject.IsNavigationAuthorized("hrmsrehub", "hrrfheditreq"))
+                if (!objAuthorize.IsNavigationAuthorized("hrmsrehub", "hrrfheditreq"))
                 {
                     XmlElement node_t = doc.CreateElement("t");
                     node_t.SetAttribute("n", "RHUmareenhdn_lnLk");
@@ -546,8 +546,8 @@ namespace hrmsrehub
                 FillMessageObject("add_source : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", generalException.Message);
                 throw new Exception(generalException.Message, generalException);//throwing the exception to framework
             }
-            // The end hook runs only if no exception was thrown, since every failure above is
-            // rethrown.
+            // The end hook is skipped only when the outer catch rethrows. Failures in the inner
+            // try (callout, ddt and base call) are swallowed, so the hook still runs after them.
             if (bActEx == true)
             {
             objActEx.GetScreenData_End(ref sTabName, ref nodeScreenInfo, ref htContextItems);//Hidden Click Event Logic Call
