@@ -80,7 +80,7 @@ namespace hrmsrehub
                 _mainpage.AddControl("hdnhdn_guid");
                 m_conhdnhdn_rfhid.SetIdentity("hdnhdn_rfhid", Ramco.VW.RT.Web.Controls.ControlType.HREF);
                 _mainpage.AddControl("hdnhdn_rfhid");
-                hiddenReferralOu.SetIdentity("hdnhdn_rfhou", Ramco.VW.RT.Web.Controls.ControlType.HREF);
+                hiddenRequisitionOu.SetIdentity("hdnhdn_rfhou", Ramco.VW.RT.Web.Controls.ControlType.HREF);
                 _mainpage.AddControl("hdnhdn_rfhou");
                 hiddenBusinessUnit.SetIdentity("hdnhdnbu", Ramco.VW.RT.Web.Controls.ControlType.HREF);
                 _mainpage.AddControl("hdnhdnbu");
@@ -92,7 +92,7 @@ namespace hrmsrehub
                 _mainpage.AddControl("hdnhdncustomer");
                 hiddenRecordGuid.SetIdentity("hdnhdnguid", Ramco.VW.RT.Web.Controls.ControlType.HREF);
                 _mainpage.AddControl("hdnhdnguid");
-                hiddenReferralScGuid.SetIdentity("hdnhdnhguidrfsc", Ramco.VW.RT.Web.Controls.ControlType.HREF);
+                hiddenGuidRfsc.SetIdentity("hdnhdnhguidrfsc", Ramco.VW.RT.Web.Controls.ControlType.HREF);
                 _mainpage.AddControl("hdnhdnhguidrfsc");
                 m_conhdnhdnhiddencontrol1.SetIdentity("hdnhdnhiddencontrol1", Ramco.VW.RT.Web.Controls.ControlType.HREF);
                 _mainpage.AddControl("hdnhdnhiddencontrol1");
@@ -303,13 +303,13 @@ namespace hrmsrehub
                 this.m_conhdnguid.ClearAll();
                 this.m_conhdnhdn_guid.ClearAll();
                 this.m_conhdnhdn_rfhid.ClearAll();
-                this.hiddenReferralOu.ClearAll();
+                this.hiddenRequisitionOu.ClearAll();
                 this.hiddenBusinessUnit.ClearAll();
                 this.hiddenCostCenter.ClearAll();
                 this.m_conhdnhdncsouinstance.ClearAll();
                 this.m_conhdnhdncustomer.ClearAll();
                 this.hiddenRecordGuid.ClearAll();
-                this.hiddenReferralScGuid.ClearAll();
+                this.hiddenGuidRfsc.ClearAll();
                 this.m_conhdnhdnhiddencontrol1.ClearAll();
                 this.m_conhdnhdnhiddencontrol2.ClearAll();
                 this.hiddenHrActivityRfsc.ClearAll();
@@ -478,7 +478,7 @@ namespace hrmsrehub
                     case "hdnhdn_rfhid":
                         return m_conhdnhdn_rfhid;
                     case "hdnhdn_rfhou":
-                        return hiddenReferralOu;
+                        return hiddenRequisitionOu;
                     case "hdnhdnbu":
                         return hiddenBusinessUnit;
                     case "hdnhdncc":
@@ -490,7 +490,7 @@ namespace hrmsrehub
                     case "hdnhdnguid":
                         return hiddenRecordGuid;
                     case "hdnhdnhguidrfsc":
-                        return hiddenReferralScGuid;
+                        return hiddenGuidRfsc;
                     case "hdnhdnhiddencontrol1":
                         return m_conhdnhdnhiddencontrol1;
                     case "hdnhdnhiddencontrol2":

@@ -164,7 +164,7 @@ namespace hrmsrehub
 			_btnreject_submit.SetIdentity("btnreject_submit");
 			_mainpage.AddLayoutControl("btnreject_submit");
 
-			referralBackButton.SetIdentity("btnrfhdt_bckbt_lnk");
+			requisitionBackButton.SetIdentity("btnrfhdt_bckbt_lnk");
 			_mainpage.AddLayoutControl("btnrfhdt_bckbt_lnk");
 
 			_lnkrfhdt_bckend_lnk.SetIdentity("lnkrfhdt_bckend_lnk");
@@ -188,10 +188,10 @@ namespace hrmsrehub
 			_lnkrfhdt_hdn_pos_title.SetIdentity("lnkrfhdt_hdn_pos_title");
 			_mainpage.AddLayoutControl("lnkrfhdt_hdn_pos_title");
 
-			referralPopupLink.SetIdentity("lnkrfhdt_popup_lnk");
+			requisitionPopupLink.SetIdentity("lnkrfhdt_popup_lnk");
 			_mainpage.AddLayoutControl("lnkrfhdt_popup_lnk");
 
-			referralUiLink.SetIdentity("lnkrfhdt_ui_lnk");
+			requisitionUiLink.SetIdentity("lnkrfhdt_ui_lnk");
 			_mainpage.AddLayoutControl("lnkrfhdt_ui_lnk");
 
 			_cand_info_grid_sec.SetIdentity("cand_info_grid_sec");
@@ -284,7 +284,7 @@ namespace hrmsrehub
 			_rfhdet_rej_submit.SetIdentity("rfhdet_rej_submit");
 			_mainpage.AddLayoutControl("rfhdet_rej_submit");
 
-			referralRejectReasonSection.SetIdentity("rfhdet_rejrsn_txtbx");
+			requisitionRejectReasonSection.SetIdentity("rfhdet_rejrsn_txtbx");
 			_mainpage.AddLayoutControl("rfhdet_rejrsn_txtbx");
 
 			if (iEDKEIExists) 
@@ -310,7 +310,7 @@ namespace hrmsrehub
 			_btnlikejoin_submit.Clear();
 			_btnoffer_sumbit_button.Clear();
 			_btnreject_submit.Clear();
-			referralBackButton.Clear();
+			requisitionBackButton.Clear();
 			_lnkrfhdt_bckend_lnk.Clear();
 			goAfsoLink.Clear();
 			goAsauLink.Clear();
@@ -318,8 +318,8 @@ namespace hrmsrehub
 			goPaoLink.Clear();
 			hiddenCandidateLink.Clear();
 			_lnkrfhdt_hdn_pos_title.Clear();
-			referralPopupLink.Clear();
-			referralUiLink.Clear();
+			requisitionPopupLink.Clear();
+			requisitionUiLink.Clear();
 			_cand_info_grid_sec.Clear();
 			_carousel_tile_sec.Clear();
 			_filler_abv_likejoinfld.Clear();
@@ -350,7 +350,7 @@ namespace hrmsrehub
 			_rfhdet_hiddensec.Clear();
 			_rfhdet_rej_guidetxt.Clear();
 			_rfhdet_rej_submit.Clear();
-			referralRejectReasonSection.Clear();
+			requisitionRejectReasonSection.Clear();
 			if (iEDKEIExists) 
 			base.ResetLayoutControls();		
 		}
@@ -404,7 +404,7 @@ namespace hrmsrehub
 				case "btnreject_submit":
 					return _btnreject_submit;
 				case "btnrfhdt_bckbt_lnk":
-					return referralBackButton;
+					return requisitionBackButton;
 				case "lnkrfhdt_bckend_lnk":
 					return _lnkrfhdt_bckend_lnk;
 				case "lnkrfhdt_go_afsolnk":
@@ -420,9 +420,9 @@ namespace hrmsrehub
 				case "lnkrfhdt_hdn_pos_title":
 					return _lnkrfhdt_hdn_pos_title;
 				case "lnkrfhdt_popup_lnk":
-					return referralPopupLink;
+					return requisitionPopupLink;
 				case "lnkrfhdt_ui_lnk":
-					return referralUiLink;
+					return requisitionUiLink;
 				case "cand_info_grid_sec":
 					return _cand_info_grid_sec;
 				case "carousel_tile_sec":
@@ -484,7 +484,7 @@ namespace hrmsrehub
 				case "rfhdet_rej_submit":
 					return _rfhdet_rej_submit;
 				case "rfhdet_rejrsn_txtbx":
-					return referralRejectReasonSection;
+					return requisitionRejectReasonSection;
 				default:
 					return base.GetLayoutControl(layoutControlName);
 				}

@@ -97,7 +97,7 @@ namespace hrmsrehub
 								m_conhdnhdn_rfhid.SetControlValue("hdnhdn_rfhid",sValue);
 								return;
 							case "hdn_rfhou":
-								hiddenReferralOu.SetControlValue("hdnhdn_rfhou",sValue);
+								hiddenRequisitionOu.SetControlValue("hdnhdn_rfhou",sValue);
 								return;
 							case "hdn_source_cmb":
 								// This is the hidden companion key of the career portal combo. Its
@@ -125,7 +125,7 @@ namespace hrmsrehub
 								hiddenRecordGuid.SetControlValue("hdnhdnguid",sValue);
 								return;
 							case "hdnhguidrfsc":
-								hiddenReferralScGuid.SetControlValue("hdnhdnhguidrfsc",sValue);
+								hiddenGuidRfsc.SetControlValue("hdnhdnhguidrfsc",sValue);
 								return;
 							case "hdnhiddencontrol1":
 								m_conhdnhdnhiddencontrol1.SetControlValue("hdnhdnhiddencontrol1",sValue);

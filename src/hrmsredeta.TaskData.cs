@@ -106,7 +106,7 @@ namespace hrmsrehub
                             m_condsprfhdt_hdn_empcode.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdncororsol_edit_ctrl.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnhdn_rfhid.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
-                            hiddenReferralOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
+                            hiddenRequisitionOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_careerou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empinou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empngou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
@@ -149,7 +149,7 @@ namespace hrmsrehub
                             m_condsprfhdt_hdn_empcode.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdncororsol_edit_ctrl.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnhdn_rfhid.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
-                            hiddenReferralOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
+                            hiddenRequisitionOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_careerou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empinou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empngou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
@@ -181,7 +181,7 @@ namespace hrmsrehub
                         case "rhumacreerfhdt_lk":
                             m_condsprfhdt_hdn_empcode.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnhdn_rfhid.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
-                            hiddenReferralOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
+                            hiddenRequisitionOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empinou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empngou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             break;
@@ -214,7 +214,7 @@ namespace hrmsrehub
                             m_condsprfhdt_hdn_empcode.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdncororsol_edit_ctrl.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnhdn_rfhid.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
-                            hiddenReferralOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
+                            hiddenRequisitionOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_careerou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empinou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empngou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
@@ -261,7 +261,7 @@ namespace hrmsrehub
                             m_condsprfhdt_hdn_empcode.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdncororsol_edit_ctrl.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnhdn_rfhid.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
-                            hiddenReferralOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
+                            hiddenRequisitionOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_careerou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empinou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empngou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
@@ -307,7 +307,7 @@ namespace hrmsrehub
                             m_condsprfhdt_hdn_empcode.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdncororsol_edit_ctrl.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnhdn_rfhid.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
-                            hiddenReferralOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
+                            hiddenRequisitionOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_careerou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empinou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empngou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
@@ -358,7 +358,7 @@ namespace hrmsrehub
                             m_condsprfhdt_hdn_empcode.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdncororsol_edit_ctrl.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnhdn_rfhid.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
-                            hiddenReferralOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
+                            hiddenRequisitionOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_careerou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empinou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empngou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
@@ -405,7 +405,7 @@ namespace hrmsrehub
                             m_condsprfhdt_hdn_empcode.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdncororsol_edit_ctrl.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnhdn_rfhid.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
-                            hiddenReferralOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
+                            hiddenRequisitionOu.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_careerou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empinou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);
                             m_conhdnrfhdt_hdn_empngou.RenderAsXML(Ramco.VW.RT.Web.Core.RenderType.All, xml_elem_control_info);

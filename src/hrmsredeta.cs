@@ -55,13 +55,13 @@ namespace hrmsrehub
 			m_conhdnguid = new Ramco.VW.RT.Web.Controls.Edit();
 			m_conhdnhdn_guid = new Ramco.VW.RT.Web.Controls.Edit();
 			m_conhdnhdn_rfhid = new Ramco.VW.RT.Web.Controls.Edit();
-			hiddenReferralOu = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenRequisitionOu = new Ramco.VW.RT.Web.Controls.Edit();
 			hiddenBusinessUnit = new Ramco.VW.RT.Web.Controls.Edit();
 			hiddenCostCenter = new Ramco.VW.RT.Web.Controls.Edit();
 			m_conhdnhdncsouinstance = new Ramco.VW.RT.Web.Controls.Edit();
 			m_conhdnhdncustomer = new Ramco.VW.RT.Web.Controls.Edit();
 			hiddenRecordGuid = new Ramco.VW.RT.Web.Controls.Edit();
-			hiddenReferralScGuid = new Ramco.VW.RT.Web.Controls.Edit();
+			hiddenGuidRfsc = new Ramco.VW.RT.Web.Controls.Edit();
 			m_conhdnhdnhiddencontrol1 = new Ramco.VW.RT.Web.Controls.Edit();
 			m_conhdnhdnhiddencontrol2 = new Ramco.VW.RT.Web.Controls.Edit();
 			hiddenHrActivityRfsc = new Ramco.VW.RT.Web.Controls.Edit();
@@ -128,7 +128,7 @@ namespace hrmsrehub
 			_btnlikejoin_submit = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Button();
 			_btnoffer_sumbit_button = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Button();
 			_btnreject_submit = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Button();
-			referralBackButton = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Button();
+			requisitionBackButton = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Button();
 			_lnkrfhdt_bckend_lnk = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
 			goAfsoLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
 			goAsauLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
@@ -136,8 +136,8 @@ namespace hrmsrehub
 			goPaoLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
 			hiddenCandidateLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
 			_lnkrfhdt_hdn_pos_title = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
-			referralPopupLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
-			referralUiLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
+			requisitionPopupLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
+			requisitionUiLink = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link();
 			_cand_info_grid_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
 			_carousel_tile_sec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
 			_filler_abv_likejoinfld = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
@@ -168,7 +168,7 @@ namespace hrmsrehub
 			_rfhdet_hiddensec = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
 			_rfhdet_rej_guidetxt = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
 			_rfhdet_rej_submit = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
-			referralRejectReasonSection = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
+			requisitionRejectReasonSection = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section();
 			_mainpage = new Ramco.VW.RT.Web.Core.Controls.LayoutControls.Tab();
 			oDDTask = new DataDrivenTask();
 			// PreProcess1, PreProcess2 (rhu_rhdt_srinit) and PreProcess3 (rhu_rhdt_srfet) are all
@@ -297,16 +297,16 @@ namespace hrmsrehub
 		private Edit m_conhdnhdn_rfhid; // Control: hdnhdn_rfhid, Type: Ramco.VW.RT.Web.Controls.Edit
 		/// <summary>
 		/// From here on, several fields use descriptive names that do not match their control
-		/// names, such as hiddenReferralOu for hdnhdn_rfhou. Look these up by the name in the
+		/// names, such as hiddenRequisitionOu for hdnhdn_rfhou. Look these up by the name in the
 		/// trailing comment, not by the field name.
 		/// </summary>
-		private Edit hiddenReferralOu; // Control: hdnhdn_rfhou, Type: Ramco.VW.RT.Web.Controls.Edit
+		private Edit hiddenRequisitionOu; // Control: hdnhdn_rfhou, Type: Ramco.VW.RT.Web.Controls.Edit
 		private Edit hiddenBusinessUnit; // Control: hdnhdnbu, Type: Ramco.VW.RT.Web.Controls.Edit
 		private Edit hiddenCostCenter; // Control: hdnhdncc, Type: Ramco.VW.RT.Web.Controls.Edit
 		private Edit m_conhdnhdncsouinstance; // Control: hdnhdncsouinstance, Type: Ramco.VW.RT.Web.Controls.Edit
 		private Edit m_conhdnhdncustomer; // Control: hdnhdncustomer, Type: Ramco.VW.RT.Web.Controls.Edit
 		private Edit hiddenRecordGuid; // Control: hdnhdnguid, Type: Ramco.VW.RT.Web.Controls.Edit
-		private Edit hiddenReferralScGuid; // Control: hdnhdnhguidrfsc, Type: Ramco.VW.RT.Web.Controls.Edit
+		private Edit hiddenGuidRfsc; // Control: hdnhdnhguidrfsc, Type: Ramco.VW.RT.Web.Controls.Edit
 		private Edit m_conhdnhdnhiddencontrol1; // Control: hdnhdnhiddencontrol1, Type: Ramco.VW.RT.Web.Controls.Edit
 		private Edit m_conhdnhdnhiddencontrol2; // Control: hdnhdnhiddencontrol2, Type: Ramco.VW.RT.Web.Controls.Edit
 		private Edit hiddenHrActivityRfsc; // Control: hdnhdnhractivityrfsc, Type: Ramco.VW.RT.Web.Controls.Edit
@@ -413,7 +413,7 @@ namespace hrmsrehub
 		/// The renamed buttons and links have no control name recorded here, so they can only be
 		/// found through their declared field names.
 		/// </summary>
-		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Button referralBackButton;
+		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Button requisitionBackButton;
 		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link _lnkrfhdt_bckend_lnk;
 		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link goAfsoLink;
 		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link goAsauLink;
@@ -421,8 +421,8 @@ namespace hrmsrehub
 		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link goPaoLink;
 		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link hiddenCandidateLink;
 		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link _lnkrfhdt_hdn_pos_title;
-		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link referralPopupLink;
-		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link referralUiLink;
+		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link requisitionPopupLink;
+		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Link requisitionUiLink;
 		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section _cand_info_grid_sec;
 		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section _carousel_tile_sec;
 		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section _filler_abv_likejoinfld;
@@ -457,7 +457,7 @@ namespace hrmsrehub
 		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section _rfhdet_hiddensec;
 		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section _rfhdet_rej_guidetxt;
 		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section _rfhdet_rej_submit;
-		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section referralRejectReasonSection;
+		private Ramco.VW.RT.Web.Core.Controls.LayoutControls.Section requisitionRejectReasonSection;
 		/// <summary>
 		/// This is the only tab field in the class. All the sections above are declared as separate
 		/// fields rather than nested under it.
