@@ -533,7 +533,7 @@ namespace hrmsrehub
 					objActEx.GetScreenData_Start(ref sTabName,ref nodeScreenInfo,ref htContextItems);
 				}
 				XmlDocument objXmlDocument;
-				XmlElement objMessages, objInfoElement, objTabInfoElement, objErrorTabInfoElement;
+				XmlElement objNewInfoElement, objInfoElement, objTabInfoElement, objErrorTabInfoElement;
 				IContext objContext;
 				IAuthorizedActivitiesAndOULists objAAOLs;
 				ISessionManager objSession;
@@ -546,17 +546,17 @@ namespace hrmsrehub
 				// link elements are added again.
 				if (nodeScreenInfo.OwnerDocument.SelectSingleNode("trpi/scri/ii") == null)
 				{
-					objMessages = nodeScreenInfo.OwnerDocument.CreateElement("ii");
-					nodeScreenInfo.AppendChild(objMessages);
+					objNewInfoElement = nodeScreenInfo.OwnerDocument.CreateElement("ii");
+					nodeScreenInfo.AppendChild(objNewInfoElement);
 					// Marking the page status "0" here happens on every first build, whichever tab
 					// is asked for.
-					objMessages.SetAttribute("dst","0");
+					objNewInfoElement.SetAttribute("dst","0");
 					objContext.SetContextValue("SCT_SETPAGE_STATUS", "0");
 					// Only a request without a tab name stamps the active tab and the task type
 					// onto the info element.
 					if (sTabName == string.Empty)
 					{
-						objMessages.SetAttribute("at", (string)GetContextValue("ICT_ACTIVE_TAB"));
+						objNewInfoElement.SetAttribute("at", (string)GetContextValue("ICT_ACTIVE_TAB"));
 						// The help type is copied from the session's last task type only once,
 						// when this screen has a parent and has not yet recorded a help type, so a
 						// later request keeps the first value.
@@ -566,7 +566,7 @@ namespace hrmsrehub
 						}
 						if ((string)GetContextValue("ICT_HELPTASK_TYPE") == "HELP")
 						{
-							objMessages.SetAttribute("ttype", "HELP");
+							objNewInfoElement.SetAttribute("ttype", "HELP");
 							// The session's last task type is cleared after being consumed, so the
 							// next screen opened does not also treat itself as help.
 							objContext.SetContextValue("SCT_LASTTASK_TYPE", "");
@@ -574,7 +574,7 @@ namespace hrmsrehub
 						else
 						{
 							SetContextValue("ICT_HELPTASK_TYPE", "NOTHELP");
-							objMessages.SetAttribute("ttype", "NOTHELP");
+							objNewInfoElement.SetAttribute("ttype", "NOTHELP");
 						}
 					}
 					// Each link the user may not navigate to is listed as a "t" element under
