@@ -273,8 +273,8 @@ namespace hrmsrehub
 		/// <summary>
 		/// Only the three parent/launching context names are read from screen controls; any other
 		/// name comes from htContextItems, and a name never set yields null rather than an error.
-		/// GetContextValue_End runs only when none of the three names matched, so extension hooks
-		/// never see the end of a control-backed read.
+		/// Every name returns before GetContextValue_End, so extension hooks never see the end of
+		/// any read.
 		/// </summary>
 		public override object GetContextValue(string sContextName)
 		{
