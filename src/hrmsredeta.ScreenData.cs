@@ -164,7 +164,7 @@ namespace hrmsrehub
 			_btnreject_submit.SetIdentity("btnreject_submit");
 			_mainpage.AddLayoutControl("btnreject_submit");
 
-			referralBackButton.SetIdentity("btnrfhdt_bckbt_lnk");
+			requisitionBackButton.SetIdentity("btnrfhdt_bckbt_lnk");
 			_mainpage.AddLayoutControl("btnrfhdt_bckbt_lnk");
 
 			_lnkrfhdt_bckend_lnk.SetIdentity("lnkrfhdt_bckend_lnk");
@@ -188,10 +188,10 @@ namespace hrmsrehub
 			_lnkrfhdt_hdn_pos_title.SetIdentity("lnkrfhdt_hdn_pos_title");
 			_mainpage.AddLayoutControl("lnkrfhdt_hdn_pos_title");
 
-			referralPopupLink.SetIdentity("lnkrfhdt_popup_lnk");
+			requisitionPopupLink.SetIdentity("lnkrfhdt_popup_lnk");
 			_mainpage.AddLayoutControl("lnkrfhdt_popup_lnk");
 
-			referralUiLink.SetIdentity("lnkrfhdt_ui_lnk");
+			requisitionUiLink.SetIdentity("lnkrfhdt_ui_lnk");
 			_mainpage.AddLayoutControl("lnkrfhdt_ui_lnk");
 
 			_cand_info_grid_sec.SetIdentity("cand_info_grid_sec");
@@ -284,7 +284,7 @@ namespace hrmsrehub
 			_rfhdet_rej_submit.SetIdentity("rfhdet_rej_submit");
 			_mainpage.AddLayoutControl("rfhdet_rej_submit");
 
-			referralRejectReasonSection.SetIdentity("rfhdet_rejrsn_txtbx");
+			requisitionRejectReasonSection.SetIdentity("rfhdet_rejrsn_txtbx");
 			_mainpage.AddLayoutControl("rfhdet_rejrsn_txtbx");
 
 			if (iEDKEIExists) 
@@ -310,7 +310,7 @@ namespace hrmsrehub
 			_btnlikejoin_submit.Clear();
 			_btnoffer_sumbit_button.Clear();
 			_btnreject_submit.Clear();
-			referralBackButton.Clear();
+			requisitionBackButton.Clear();
 			_lnkrfhdt_bckend_lnk.Clear();
 			goAfsoLink.Clear();
 			goAsauLink.Clear();
@@ -318,8 +318,8 @@ namespace hrmsrehub
 			goPaoLink.Clear();
 			hiddenCandidateLink.Clear();
 			_lnkrfhdt_hdn_pos_title.Clear();
-			referralPopupLink.Clear();
-			referralUiLink.Clear();
+			requisitionPopupLink.Clear();
+			requisitionUiLink.Clear();
 			_cand_info_grid_sec.Clear();
 			_carousel_tile_sec.Clear();
 			_filler_abv_likejoinfld.Clear();
@@ -350,7 +350,7 @@ namespace hrmsrehub
 			_rfhdet_hiddensec.Clear();
 			_rfhdet_rej_guidetxt.Clear();
 			_rfhdet_rej_submit.Clear();
-			referralRejectReasonSection.Clear();
+			requisitionRejectReasonSection.Clear();
 			if (iEDKEIExists) 
 			base.ResetLayoutControls();		
 		}
@@ -404,7 +404,7 @@ namespace hrmsrehub
 				case "btnreject_submit":
 					return _btnreject_submit;
 				case "btnrfhdt_bckbt_lnk":
-					return referralBackButton;
+					return requisitionBackButton;
 				case "lnkrfhdt_bckend_lnk":
 					return _lnkrfhdt_bckend_lnk;
 				case "lnkrfhdt_go_afsolnk":
@@ -420,9 +420,9 @@ namespace hrmsrehub
 				case "lnkrfhdt_hdn_pos_title":
 					return _lnkrfhdt_hdn_pos_title;
 				case "lnkrfhdt_popup_lnk":
-					return referralPopupLink;
+					return requisitionPopupLink;
 				case "lnkrfhdt_ui_lnk":
-					return referralUiLink;
+					return requisitionUiLink;
 				case "cand_info_grid_sec":
 					return _cand_info_grid_sec;
 				case "carousel_tile_sec":
@@ -484,7 +484,7 @@ namespace hrmsrehub
 				case "rfhdet_rej_submit":
 					return _rfhdet_rej_submit;
 				case "rfhdet_rejrsn_txtbx":
-					return referralRejectReasonSection;
+					return requisitionRejectReasonSection;
 				default:
 					return base.GetLayoutControl(layoutControlName);
 				}
@@ -533,7 +533,7 @@ namespace hrmsrehub
 					objActEx.GetScreenData_Start(ref sTabName,ref nodeScreenInfo,ref htContextItems);
 				}
 				XmlDocument objXmlDocument;
-				XmlElement objMessages, objInfoElement, objTabInfoElement, objErrorTabInfoElement;
+				XmlElement objNewInfoElement, objInfoElement, objTabInfoElement, objErrorTabInfoElement;
 				IContext objContext;
 				IAuthorizedActivitiesAndOULists objAAOLs;
 				ISessionManager objSession;
@@ -546,17 +546,17 @@ namespace hrmsrehub
 				// link elements are added again.
 				if (nodeScreenInfo.OwnerDocument.SelectSingleNode("trpi/scri/ii") == null)
 				{
-					objMessages = nodeScreenInfo.OwnerDocument.CreateElement("ii");
-					nodeScreenInfo.AppendChild(objMessages);
+					objNewInfoElement = nodeScreenInfo.OwnerDocument.CreateElement("ii");
+					nodeScreenInfo.AppendChild(objNewInfoElement);
 					// Marking the page status "0" here happens on every first build, whichever tab
 					// is asked for.
-					objMessages.SetAttribute("dst","0");
+					objNewInfoElement.SetAttribute("dst","0");
 					objContext.SetContextValue("SCT_SETPAGE_STATUS", "0");
 					// Only a request without a tab name stamps the active tab and the task type
 					// onto the info element.
 					if (sTabName == string.Empty)
 					{
-						objMessages.SetAttribute("at", (string)GetContextValue("ICT_ACTIVE_TAB"));
+						objNewInfoElement.SetAttribute("at", (string)GetContextValue("ICT_ACTIVE_TAB"));
 						// The help type is copied from the session's last task type only once,
 						// when this screen has a parent and has not yet recorded a help type, so a
 						// later request keeps the first value.
@@ -566,7 +566,7 @@ namespace hrmsrehub
 						}
 						if ((string)GetContextValue("ICT_HELPTASK_TYPE") == "HELP")
 						{
-							objMessages.SetAttribute("ttype", "HELP");
+							objNewInfoElement.SetAttribute("ttype", "HELP");
 							// The session's last task type is cleared after being consumed, so the
 							// next screen opened does not also treat itself as help.
 							objContext.SetContextValue("SCT_LASTTASK_TYPE", "");
@@ -574,7 +574,7 @@ namespace hrmsrehub
 						else
 						{
 							SetContextValue("ICT_HELPTASK_TYPE", "NOTHELP");
-							objMessages.SetAttribute("ttype", "NOTHELP");
+							objNewInfoElement.SetAttribute("ttype", "NOTHELP");
 						}
 					}
 					// Each link the user may not navigate to is listed as a "t" element under
