@@ -180,11 +180,11 @@ namespace hrmsrehub
                         }
                         else if(sDataItemName =="hidden_deptcode_todo") 
                         {
-                            // The to-do grid (m_conmlpost_grid) sits one column lower than the
-                            // pre-evaluation grid for the same field. For example, department code
-                            // is 14 here and 14 there, but employee name is 10 in both, while the
-                            // RFH number is 6 in both. Check each number against the grid before
-                            // copying a branch between grids.
+                            // The to-do grid (m_conmlpost_grid) uses the same columns as the
+                            // pre-evaluation grid for these fields, one lower than the eval grid.
+                            // For example, department code is 14 here and there but 15 in the eval
+                            // grid. Check each number against the grid before copying a branch
+                            // between grids.
                             m_conmlpost_grid.SetPagedControlValue("modeflag","",nInstance);
                             m_conmlpost_grid.SetControlValue("14",sValue,nInstance);
                         }
