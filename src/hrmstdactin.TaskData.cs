@@ -168,8 +168,8 @@ namespace hrmsrehub
 
                             break;
                     }
-                    // The end hook runs only on the inline path, after all controls are rendered
-                    // and before the base call. The older path never reaches it.
+                    // On the inline path the end hook runs after all controls are rendered and
+                    // before the base call. The older path runs it in ObsoleteGetTaskData.
                     if (bActEx) objActEx.GetTaskData_End(ref sTabName, ref sTaskName, ref nodeScreenInfo);
                     // The base call receives the names as possibly changed by the start and end
                     // hooks.
