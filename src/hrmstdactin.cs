@@ -222,7 +222,7 @@ namespace hrmsrehub
                     catch (Exception)
                     {
                         // If the hook assembly or type cannot be created, the screen goes on
-                        // without the hook instead of failing. bActEx stays false, so
+                        // without the hook instead of failing. bActEx is set back to false, so
                         // Constructor_Start and Constructor_End are never called on a null
                         // objActEx.
                         bActEx = false;
