@@ -255,9 +255,9 @@ DataDrivenTask oDDTask;
 				{objActEx.InitializeControls_Start(ref htContextItems);}
 				// Three controls pass an explicit control type to SetIdentity; all the others take
 				// the default. Keep the type when renaming or moving these.
-				m_condsppie_required.SetIdentity("dsppie_required", (ControlType)3);
+				m_condsppie_required.SetIdentity("dsppie_required", ControlType.Text);
 				_mainpage.AddControl("dsppie_required");
-				m_condsppie_rfhno.SetIdentity("dsppie_rfhno", (ControlType)3);
+				m_condsppie_rfhno.SetIdentity("dsppie_rfhno", ControlType.Text);
 				_mainpage.AddControl("dsppie_rfhno");
 				m_conhdnctxt_language.SetIdentity("hdnctxt_language");
 				_mainpage.AddControl("hdnctxt_language");
@@ -381,7 +381,7 @@ DataDrivenTask oDDTask;
 				_mainpage.AddControl("hdntxtdtformatinthide");
 				m_conhdntxttimestamp.SetIdentity("hdntxttimestamp");
 				_mainpage.AddControl("hdntxttimestamp");
-				m_contxtpie_legends.SetIdentity("txtpie_legends", (ControlType)3);
+				m_contxtpie_legends.SetIdentity("txtpie_legends", ControlType.Text);
 				_mainpage.AddControl("txtpie_legends");
 				m_contxtpie_pie_edit.SetIdentity("txtpie_pie_edit");
 				_mainpage.AddControl("txtpie_pie_edit");
